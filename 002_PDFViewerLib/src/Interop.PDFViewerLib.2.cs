@@ -236,5 +236,32 @@ namespace PDFViewerLib
         [DispId(81)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutPDFViewer();
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPDFViewerEvents_OnDocumentOpenedEventHandler OnDocumentOpened;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPDFViewerEvents_OnDocumentClosedEventHandler OnDocumentClosed;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPDFViewerEvents_BeforeDocumentClosedEventHandler BeforeDocumentClosed;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPDFViewerEvents_BeforeDocumentSavedEventHandler BeforeDocumentSaved;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPDFViewerEvents_OnWindowBeforeRightClickEventHandler OnWindowBeforeRightClick;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPDFViewerEvents_OnWindowBeforeDoubleClickEventHandler OnWindowBeforeDoubleClick;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPDFViewerEvents_NotifyCtrlReadyEventHandler NotifyCtrlReady;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPDFViewerEvents_BeforeDownloadFileEventHandler BeforeDownloadFile;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DPDFViewerEvents_DownloadFileCompleteEventHandler DownloadFileComplete;
     }
 }

@@ -162,4 +162,21 @@ namespace PDFViewerLib
         [DispId(9)]
         void DownloadFileComplete();
     }
+    [Guid("FF54857A-D63C-460D-8236-BDE8133B7C0C"), CoClass(typeof(PDFViewerClass)), ComImport]
+    public interface PDFViewer : _DPDFViewer, _DPDFViewerEvents_Event
+    {
+    }
+    [ComEventInterface(typeof(_DPDFViewerEvents), typeof(_DPDFViewerEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface _DPDFViewerEvents_Event
+    {
+        event _DPDFViewerEvents_OnDocumentOpenedEventHandler OnDocumentOpened;
+        event _DPDFViewerEvents_OnDocumentClosedEventHandler OnDocumentClosed;
+        event _DPDFViewerEvents_BeforeDocumentClosedEventHandler BeforeDocumentClosed;
+        event _DPDFViewerEvents_BeforeDocumentSavedEventHandler BeforeDocumentSaved;
+        event _DPDFViewerEvents_OnWindowBeforeRightClickEventHandler OnWindowBeforeRightClick;
+        event _DPDFViewerEvents_OnWindowBeforeDoubleClickEventHandler OnWindowBeforeDoubleClick;
+        event _DPDFViewerEvents_NotifyCtrlReadyEventHandler NotifyCtrlReady;
+        event _DPDFViewerEvents_BeforeDownloadFileEventHandler BeforeDownloadFile;
+        event _DPDFViewerEvents_DownloadFileCompleteEventHandler DownloadFileComplete;
+    }
 }

@@ -229,7 +229,7 @@ namespace PDFViewerLib
             // The ComTypes declaration returns void, so a failing lookup surfaces as an exception;
             // m_ConnectionPoint then stays null and the next add tries again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPoint = tmpConnectionPoint;
             // A new list replaces any earlier one, which matches the remove methods setting both
             // fields to null together.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -251,13 +251,10 @@ namespace PDFViewerLib
                     this.Init();
                 }
                 _DPDFViewerEvents_SinkHelper tmpSinkHelper = new _DPDFViewerEvents_SinkHelper();
-                int tmpCookie = 0;
                 // Registers the sink before it enters the list; if Advise throws, nothing is
-                // stored and the list is unchanged.
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                // The cookie must be saved, because remove has no other way to tell the connection
-                // point which sink to drop.
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                // stored and the list is unchanged. The cookie must be saved in the helper, because
+                // remove has no other way to tell the connection point which sink to drop.
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnDocumentOpenedDelegate = handler;
                 // Storing the helper keeps it reachable from managed code and lets remove find it
                 // by its delegate.
@@ -327,9 +324,7 @@ namespace PDFViewerLib
                     this.Init();
                 }
                 _DPDFViewerEvents_SinkHelper tmpSinkHelper = new _DPDFViewerEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnDocumentClosedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -381,9 +376,7 @@ namespace PDFViewerLib
                     this.Init();
                 }
                 _DPDFViewerEvents_SinkHelper tmpSinkHelper = new _DPDFViewerEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_BeforeDocumentClosedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -433,9 +426,7 @@ namespace PDFViewerLib
                     this.Init();
                 }
                 _DPDFViewerEvents_SinkHelper tmpSinkHelper = new _DPDFViewerEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_BeforeDocumentSavedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -484,9 +475,7 @@ namespace PDFViewerLib
                     this.Init();
                 }
                 _DPDFViewerEvents_SinkHelper tmpSinkHelper = new _DPDFViewerEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnWindowBeforeRightClickDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -536,9 +525,7 @@ namespace PDFViewerLib
                     this.Init();
                 }
                 _DPDFViewerEvents_SinkHelper tmpSinkHelper = new _DPDFViewerEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnWindowBeforeDoubleClickDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -589,9 +576,7 @@ namespace PDFViewerLib
                     this.Init();
                 }
                 _DPDFViewerEvents_SinkHelper tmpSinkHelper = new _DPDFViewerEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_NotifyCtrlReadyDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -640,9 +625,7 @@ namespace PDFViewerLib
                     this.Init();
                 }
                 _DPDFViewerEvents_SinkHelper tmpSinkHelper = new _DPDFViewerEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_BeforeDownloadFileDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -691,9 +674,7 @@ namespace PDFViewerLib
                     this.Init();
                 }
                 _DPDFViewerEvents_SinkHelper tmpSinkHelper = new _DPDFViewerEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_DownloadFileCompleteDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }

@@ -9,7 +9,7 @@ using Xunit;
 
 public class AxPDFViewerTests
 {
-    // Job 8: the control calls the multicaster that is advised on it, and the viewer raises the event.
+    // The control calls the multicaster that is advised on it, and the viewer raises the event.
     [Fact]
     public void ControlEventReachesTheViewerWithTheFileName()
     {
@@ -25,7 +25,7 @@ public class AxPDFViewerTests
         Assert.Equal("/docs/a.pdf", opened);
     }
 
-    // Jobs 2 to 7: every method of the control, called on a viewer whose control does not exist yet.
+    // Every method of the control, called on a viewer whose control does not exist yet.
     [Fact]
     public void EveryMethodThrowsNamingItselfBeforeTheControlExists()
     {

@@ -34,7 +34,7 @@ public class EventProviderTests
         }
     }
 
-    // Job 10: a delegate subscribed to the COM object's event is called when the control raises it.
+    // A delegate subscribed to the COM object's event is called when the control raises it.
     [Fact]
     public void SubscribedDelegateIsCalledWhenTheControlRaisesItsEvent()
     {
